@@ -1,0 +1,16 @@
+namespace Soomla.Traceback.Integrations {
+	public abstract class NativeTracebackIntegration {
+
+		public abstract string GetIntegrationName();
+
+		public abstract string GetIntegrationDisplayName();
+
+		public abstract string GetIntegrationVersion();
+
+		public abstract string[] GetDependencies();
+
+		public abstract string GetiOSClassName();
+
+		public abstract string GetAndroidClassName();
+	}
+}
