@@ -30,12 +30,10 @@ namespace Soomla.Traceback.Integrations {
 		}
 
 		public override string[] GetDependencies() {
-			string[] dependencies = {
+			return new string[] {
 				"Plugins/iOS/SoomlaTraceback/libAdColonyTracebackIntegration.a",
 				"Plugins/Android/SoomlaTraceback/libs/AdColonyTracebackIntegration.jar"
 			};
-
-			return dependencies;
 		}
 
 		public override string GetiOSClassName() {
